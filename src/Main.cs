@@ -172,6 +172,8 @@ namespace GTAIVModelFinder {
                     // Reset here and incremented once for each match below.
                     this.itemsFoundIndex = 0;
                     this.itemsFound.Clear();
+                    // A new search's Enter starts from its first match.
+                    this.index = 0;
 
                     for (int i = 0; i < this.listViewItems.Length; i++) {
                         ListViewItem item = this.listViewItems[i];
@@ -249,8 +251,6 @@ namespace GTAIVModelFinder {
                     // The position is reported before advancing, so it names the row being
                     // scrolled to.
                     this.status_lbl.Text = string.Format("Item {0} of {1}", (this.index + 1).ToString(), this.itemsFound.Count.ToString());
-                    // index can be past the end if an earlier search had more matches. In that
-                    // case no scroll happens and the else below resets it to 0.
                     if (this.index <= this.itemsFound.Count - 1) {
                         this.allModels_lv.EnsureVisible(this.itemsFound[this.index].listIndex);
                     }
