@@ -105,7 +105,14 @@ namespace GTAIVModelFinder {
         }
 
         private void websiteToolStripMenuItem_Click(object sender, EventArgs e) {
-            Process.Start("https://www.gtainside.com/de/user/BelteTro");
+            string url = "https://www.gtainside.com/de/user/BelteTro";
+            // Mono no longer opens a URL given to Process.Start alone, so on Unix xdg-open does.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) {
+                Process.Start("xdg-open", url);
+            }
+            else {
+                Process.Start(url);
+            }
         }
 
         private void yboutToolStripMenuItem_Click(object sender, EventArgs e) {
