@@ -20,7 +20,7 @@ namespace GTAIVModelFinder {
         /// These are the same ListViewItem objects held by allModels_lv, so recoloring an entry
         /// here recolors the row that is shown.
         /// </summary>
-        private ListViewItem[] listViewItems;
+        private ListViewItem[] listViewItems = new ListViewItem[0];
         //Searching
         private List<foundItems> itemsFound;
         /// <summary>
@@ -129,6 +129,9 @@ namespace GTAIVModelFinder {
                 // not be the executable's folder.
                 if (File.Exists(".\\models.txt")) {
                     string[] dataLines = File.ReadAllLines(".\\models.txt");
+                    // Blank lines and lines with fewer than the three fields are skipped, so a
+                    // trailing blank line or one bad line does not stop the rest from loading.
+                    dataLines = Array.FindAll(dataLines, line => line.Split('|').Length >= 3);
 
                     if (dataLines.Length > 0) {
                         this.listViewItems = new ListViewItem[dataLines.Length];
@@ -140,9 +143,7 @@ namespace GTAIVModelFinder {
 
                         this.status_lbl.Text = string.Format("Loading {0} items...", dataLines.Length.ToString());
                         for (int i = 0; i < dataLines.Length; i++) {
-                            // Each line must be name|decimal|hex. A line with fewer than three
-                            // fields throws and the catch reports it. No row reaches the list in
-                            // that case, since AddRange only runs after the loop.
+                            // Each line is name|decimal|hex; any fields after the third are ignored.
                             string name = dataLines[i].Split('|')[0];
                             string hashDecimal = dataLines[i].Split('|')[1];
                             string hashHexaDecimal = dataLines[i].Split('|')[2];

@@ -17,10 +17,19 @@ namespace GTAIVModelFinder.Tests {
             }
         }
 
+        [Fact]
+        public void BlankAndShortLinesAreSkippedAndTheRestLoads() {
+            Window window = null;
+            Assert.Null(Window.CloseMessageBox(() => window = new Window("admiral|1264341792|0x4B5C5320\nbanshee|3253274834\ninfernus|418536135|0x18F25AC7\n\n")));
+            using (window) {
+                Assert.Equal(new[] { "admiral", "infernus" }, window.List.Items.Cast<ListViewItem>().Select(row => row.Text));
+                Assert.Equal("2 items loaded.", window.Status);
+            }
+        }
+
         [Theory]
         [InlineData(null, "Could not find file 'models.txt'.")]
         [InlineData("", "Could not read file 'models.txt'. File is empty.")]
-        [InlineData("admiral|1264341792|0x4B5C5320\nbanshee|3253274834\n", "Error while adding all models to list. Details: ")]
         public void ABadModelsFileEndsInItsErrorAndAddsNoRow(string models, string message) {
             Window window = null;
             string[] box = Window.CloseMessageBox(() => window = new Window(models));
