@@ -115,7 +115,7 @@ namespace GTAIVModelFinder {
             }
         }
 
-        private void yboutToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e) {
             MessageBox.Show("IVModelFinder by BelteTro\n\rVersion 1.0\n\r\n\rUsed libraries\n\rMetroSuite by Jonas Berger (Oakfield).", "About", MessageBoxButtons.OK);
         }
 
@@ -335,8 +335,8 @@ namespace GTAIVModelFinder {
         private System.Windows.Forms.ColumnHeader model_lv_hashHexaDecimal;
         private MetroSuite.MetroLabel found_lbl;
         private System.Windows.Forms.MenuStrip main_menuStrip;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem yboutToolStripMenuItem;
         private System.Windows.Forms.ProgressBar loading_pgrsbar;
         private MetroSuite.MetroStatusStrip metroStatusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel status_lbl;
@@ -366,9 +366,9 @@ namespace GTAIVModelFinder {
             this.model_lv_hashHexaDecimal = new System.Windows.Forms.ColumnHeader();
             this.found_lbl = new MetroSuite.MetroLabel();
             this.main_menuStrip = new System.Windows.Forms.MenuStrip();
-            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.howToUseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.yboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loading_pgrsbar = new System.Windows.Forms.ProgressBar();
             this.metroStatusStrip1 = new MetroSuite.MetroStatusStrip();
             this.status_lbl = new System.Windows.Forms.ToolStripStatusLabel();
@@ -493,7 +493,7 @@ namespace GTAIVModelFinder {
             this.main_menuStrip.BackColor = System.Drawing.Color.White;
             this.main_menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.aboutToolStripMenuItem});
+            this.helpToolStripMenuItem});
             this.main_menuStrip.Location = new System.Drawing.Point(0, 0);
             this.main_menuStrip.Name = "main_menuStrip";
             this.main_menuStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
@@ -501,16 +501,16 @@ namespace GTAIVModelFinder {
             this.main_menuStrip.TabIndex = 7;
             this.main_menuStrip.Text = "menuStrip1";
             // 
-            // aboutToolStripMenuItem
+            // helpToolStripMenuItem
             // 
-            this.aboutToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.websiteToolStripMenuItem,
             this.toolStripSeparator1,
             this.howToUseToolStripMenuItem,
-            this.yboutToolStripMenuItem});
-            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
-            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
-            this.aboutToolStripMenuItem.Text = "Help";
+            this.aboutToolStripMenuItem});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
+            this.helpToolStripMenuItem.Text = "Help";
             // 
             // howToUseToolStripMenuItem
             // 
@@ -519,13 +519,13 @@ namespace GTAIVModelFinder {
             this.howToUseToolStripMenuItem.Text = "How to use";
             this.howToUseToolStripMenuItem.Click += new System.EventHandler(this.howToUseToolStripMenuItem_Click);
             // 
-            // yboutToolStripMenuItem
+            // aboutToolStripMenuItem
             // 
-            this.yboutToolStripMenuItem.BackColor = System.Drawing.Color.White;
-            this.yboutToolStripMenuItem.Name = "yboutToolStripMenuItem";
-            this.yboutToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.yboutToolStripMenuItem.Text = "About";
-            this.yboutToolStripMenuItem.Click += new System.EventHandler(this.yboutToolStripMenuItem_Click);
+            this.aboutToolStripMenuItem.BackColor = System.Drawing.Color.White;
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // loading_pgrsbar
             // 

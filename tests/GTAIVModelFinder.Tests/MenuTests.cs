@@ -42,10 +42,10 @@ namespace GTAIVModelFinder.Tests {
 
         [Theory]
         [InlineData("howToUseToolStripMenuItem", "How to use", "With the help of the search textbox")]
-        [InlineData("yboutToolStripMenuItem", "About", "IVModelFinder by BelteTro\n\rVersion 1.0")]
+        [InlineData("aboutToolStripMenuItem", "About", "IVModelFinder by BelteTro\n\rVersion 1.0")]
         public void HelpItemsShowTheirMessage(string item, string caption, string text) {
             using (Window window = new Window(Window.ShippedModels)) {
-                string[] box = Window.CloseMessageBox(() => window.MenuItem("aboutToolStripMenuItem", item).PerformClick());
+                string[] box = Window.CloseMessageBox(() => window.MenuItem("helpToolStripMenuItem", item).PerformClick());
                 Assert.Equal(caption, box[0]);
                 Assert.StartsWith(text, box[1]);
             }
@@ -85,7 +85,7 @@ namespace GTAIVModelFinder.Tests {
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             try {
                 using (Window window = new Window(Window.ShippedModels)) {
-                    window.MenuItem("aboutToolStripMenuItem", "websiteToolStripMenuItem").PerformClick();
+                    window.MenuItem("helpToolStripMenuItem", "websiteToolStripMenuItem").PerformClick();
                     for (int wait = 0; wait < 100 && !File.Exists(opened); wait++) {
                         System.Threading.Thread.Sleep(50);
                     }
