@@ -341,7 +341,7 @@ namespace GTAIVModelFinder {
         private MetroSuite.MetroStatusStrip metroStatusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel status_lbl;
         private System.Windows.Forms.ToolStripMenuItem howToUseToolStripMenuItem;
-        private System.Windows.Forms.Button shitbtn;
+        private System.Windows.Forms.Button accept_btn;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem websiteToolStripMenuItem;
@@ -372,7 +372,7 @@ namespace GTAIVModelFinder {
             this.loading_pgrsbar = new System.Windows.Forms.ProgressBar();
             this.metroStatusStrip1 = new MetroSuite.MetroStatusStrip();
             this.status_lbl = new System.Windows.Forms.ToolStripStatusLabel();
-            this.shitbtn = new System.Windows.Forms.Button();
+            this.accept_btn = new System.Windows.Forms.Button();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.websiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -558,15 +558,15 @@ namespace GTAIVModelFinder {
             this.status_lbl.Size = new System.Drawing.Size(39, 17);
             this.status_lbl.Text = "Status";
             // 
-            // shitbtn
+            // accept_btn
             // 
-            this.shitbtn.Location = new System.Drawing.Point(12, 49);
-            this.shitbtn.Name = "shitbtn";
-            this.shitbtn.Size = new System.Drawing.Size(88, 23);
-            this.shitbtn.TabIndex = 10;
-            this.shitbtn.Text = "shit button...";
-            this.shitbtn.UseVisualStyleBackColor = true;
-            this.shitbtn.Visible = false;
+            this.accept_btn.Location = new System.Drawing.Point(12, 49);
+            this.accept_btn.Name = "accept_btn";
+            this.accept_btn.Size = new System.Drawing.Size(88, 23);
+            this.accept_btn.TabIndex = 10;
+            this.accept_btn.Text = "shit button...";
+            this.accept_btn.UseVisualStyleBackColor = true;
+            this.accept_btn.Visible = false;
             // 
             // fileToolStripMenuItem
             // 
@@ -597,11 +597,11 @@ namespace GTAIVModelFinder {
             // 
             // Main
             // 
-            this.AcceptButton = this.shitbtn;
+            this.AcceptButton = this.accept_btn;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(794, 510);
-            this.Controls.Add(this.shitbtn);
+            this.Controls.Add(this.accept_btn);
             this.Controls.Add(this.loading_pgrsbar);
             this.Controls.Add(this.found_lbl);
             this.Controls.Add(this.allModels_lv);
